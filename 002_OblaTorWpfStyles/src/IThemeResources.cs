@@ -1,0 +1,12 @@
+namespace OblaTor.Wpf.Styles
+{
+    public interface IThemeResources
+    {
+    }
+
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

@@ -1,0 +1,10 @@
+namespace OblaTor.GeometryAnalyzer.Models
+{
+    public class CutInfo
+    {
+    }
+
+    public class FaceInfo
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace OblaTor.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace OblaTor.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Project
+    }
+}
