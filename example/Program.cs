@@ -13,5 +13,5 @@ foreach (Element symbol in new ElementsProviderOfType(typeof(FamilySymbol)).Prov
     power += 250;
 }
 
-var failures = new FailuresAccessor("Make type", new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB));
+var failures = new FailuresAccessor(new FailureMessageAccessor(BuiltInFailures.FamilyFailures.CannotMakeTypeCB));
 Console.WriteLine(new CantReplaceWarningSwallower().PreprocessFailures(failures));

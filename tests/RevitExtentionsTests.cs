@@ -23,7 +23,7 @@ namespace OblaTor.Tests
             Console.SetOut(output);
             try
             {
-                return (new CantReplaceWarningSwallower().PreprocessFailures(new FailuresAccessor("Edit", messages)), output.ToString());
+                return (new CantReplaceWarningSwallower().PreprocessFailures(new FailuresAccessor(messages)), output.ToString());
             }
             finally
             {

@@ -1,7 +1,6 @@
 using Autodesk.Revit.UI;
 using Autodesk.Revit.DB;
 using System.Collections.Generic;
-using BuiltInParameter = Autodesk.Revit.DB.BuiltInParameter;
 
 
 namespace OblaTor.Revit.Extentions.Forms;
@@ -14,10 +13,7 @@ public class CantReplaceWarningSwallower: IFailuresPreprocessor
 {
     public FailureProcessingResult PreprocessFailures(FailuresAccessor failuresAccessor)
     {
-        List<FailureResolutionType> failureResolutions = [];
-        List<FailureMessageAccessor> list1 = [];
         IList<FailureMessageAccessor> fmas = failuresAccessor.GetFailureMessages();
-        string transactionName = failuresAccessor.GetTransactionName();
         foreach (FailureMessageAccessor fma in fmas)
         {
             // Three or more attempted resolutions on one failure counts as stuck, so the
