@@ -1,4 +1,3 @@
-using OblaTor.Wpf.Styles;
 using System.Collections.Generic;
 
 namespace OblaTor.Wpf.Styles

@@ -1,3 +1,5 @@
+using Autodesk.Revit.DB;
+using OblaTor.BimCore.Enums;
 using OblaTor.BimCore.Models.Parameters;
 using OblaTor.Revit.Extentions.Utilities;
 
@@ -39,8 +41,8 @@ public static class AdditionalCalculatedParamInfoUtils
         {
             Uid = CalculatedSortMarkParamGuid,
             Name = TranslationUtilities.GetText("globalCaptionSortMarkNumber", "Sort Mark Number"),
-            Source = global::OblaTor.BimCore.Enums.ParameterSource.Project,
-            ParamStorageType = global::Autodesk.Revit.DB.StorageType.Integer,
+            Source = ParameterSource.Project,
+            ParamStorageType = StorageType.Integer,
             IsReadOnly = true
         };
     }
