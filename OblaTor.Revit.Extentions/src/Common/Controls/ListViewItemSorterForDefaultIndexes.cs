@@ -8,9 +8,9 @@ namespace OblaTor.Revit.Extentions.Common.Controls
         /// <summary>
         /// Orders rows by default position only, ascending; throws if either row is null.
         /// </summary>
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass row1, ListViewFieldsOrderListClass row2)
         {
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return row1.defaultIndex.CompareTo(row2.defaultIndex);
         }
     }
 }
