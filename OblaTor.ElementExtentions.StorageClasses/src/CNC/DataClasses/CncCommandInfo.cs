@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace OblaTor.ElementExtentions.StorageClasses.CNC.DataClasses
 
@@ -42,13 +43,13 @@ namespace OblaTor.ElementExtentions.StorageClasses.CNC.DataClasses
         public CncCommand Command 
         { 
             get { return command; }
-            set { command = value; }
+            set { command = value; OnPropertyChanged(); }
         }
 
         public string CommandCode
         {
             get { return commandCode;}
-            set { commandCode = value;}
+            set { commandCode = value; OnPropertyChanged(); }
         }
 
         /// <summary>
@@ -57,20 +58,25 @@ namespace OblaTor.ElementExtentions.StorageClasses.CNC.DataClasses
         public double DimensionFromStartEnd
         {
             get { return dimensionFromStartEnd;}
-            set { dimensionFromStartEnd = value;}
+            set { dimensionFromStartEnd = value; OnPropertyChanged(); }
         }
 
         public double CommandTolerance { 
             get { return commandTolerance;}
-            set { commandTolerance = value;}
+            set { commandTolerance = value; OnPropertyChanged(); }
         }
 
         public double CommandLength
         {
             get { return commandLength;}  
-            set { commandLength = value;}
+            set { commandLength = value; OnPropertyChanged(); }
         }
 
         public event PropertyChangedEventHandler? PropertyChanged;
+
+        private void OnPropertyChanged([CallerMemberName] string propertyName = "")
+        {
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
     }
 }
